@@ -1,7 +1,5 @@
 using GTA;
 using GTA.Math;
-using GTA.Native;
-using GTA.UI;
 
 namespace WorkingJB700
 {

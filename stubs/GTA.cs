@@ -14,13 +14,3 @@ namespace GTA.Math
         public static readonly Vector3 Zero;
     }
 }
-
-namespace GTA.Native
-{
-    public static class Function { }
-}
-
-namespace GTA.UI
-{
-    public static class Notification { }
-}
