@@ -16,8 +16,8 @@ namespace WorkingJB700
             // timers.
             iForceTimer = 0;
         }
-        public GTA.Prop ObjectIndex { get; set; }
-        public GTA.Vehicle VehicleIndex { get; set; }
+        public Prop ObjectIndex { get; set; }
+        public Vehicle VehicleIndex { get; set; }
         public int iForceTimer { get; set; }
         public int iCutsceneTimer { get; set; }
         public Vector3 vPosition { get; set; }
